@@ -1,0 +1,11 @@
+namespace IVS_calculator
+{
+    internal static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new Form1());
+        }
+    }
+}
