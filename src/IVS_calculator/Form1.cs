@@ -576,13 +576,13 @@ namespace IVS_calculator
 
                     operand2 = n_result.ToString();
 
-                    Set_operator_and_display(sender, e);
-
                     n_result = Evaluate_equation(operand1, operand2, operatorSelected);
 
-                    Calculator_display.Text = n_result.ToString();
+                    operand1 = n_result.ToString();
 
-                    Calculator_display_side_calculations.Text = n_result.ToString();
+                    Calculator_display.Text = operand1;
+
+                    Set_operator_and_display(sender, e);
 
                     operand2 = "";
                 }
@@ -750,6 +750,8 @@ namespace IVS_calculator
                     operand2 = n_result.ToString();
 
                     n_result = Evaluate_equation(operand1, operand2, operatorSelected);
+
+                    operand1 = n_result.ToString();
 
                     Calculator_display.Text = n_result.ToString();
 

@@ -105,4 +105,34 @@ public class Form1Tests
         form.Press(Keys.NumPad9, Keys.Decimal, Keys.D5, Keys.Back, Keys.D7, Keys.Multiply, Keys.D2, Keys.Enter);
         Assert.Equal("19,4", Display);
     }
+
+    [Fact]
+    public void Root_power_and_log()
+    {
+        Click("num8", "root", "num3", "eql");
+        Assert.Equal("2", Display);
+
+        Click("num2", "power", "num1", "num0", "eql");
+        Assert.Equal("1024", Display);
+
+        Click("num1", "num0", "num0", "log", "num1", "num0", "eql");
+        Assert.Equal("2", Display);
+    }
+
+    [Fact]
+    public void Special_function_on_the_second_operand_keeps_its_value()
+    {
+        Click("num2", "add", "num9", "root", "num2", "eql");
+        Assert.Equal("5", Display);
+        Click("add", "num1", "eql");
+        Assert.Equal("6", Display);
+        Assert.Equal("5+1", Side);
+
+        Click("clear_all", "num2", "add", "num9", "root", "num2", "mul");
+        Assert.Equal("5", Display);
+        Assert.Equal("5×", Side);
+        Click("num1", "num0", "eql");
+        Assert.Equal("50", Display);
+        Assert.Equal("5×10", Side);
+    }
 }
