@@ -866,11 +866,11 @@ namespace IVS_calculator
                 current_state = States.s_result;
             }
 
-            catch (FormatException)
+            catch (SystemException ex) when (ex is FormatException || ex is OverflowException)
             {
                 // Reached when the operand is empty or not whole-number text, such as "NaN" from a
-                // failed evaluation. The displays are blanked, but the operand fields keep their
-                // text.
+                // failed evaluation, or when it is negative or too long for a long. The displays
+                // are blanked, but the operand fields keep their text.
                 Calculator_display_side_calculations.Text = "";
                 Calculator_display.Text = "";
             }

@@ -135,4 +135,30 @@ public class Form1Tests
         Assert.Equal("50", Display);
         Assert.Equal("5×10", Side);
     }
+
+    [Fact]
+    public void Factorial()
+    {
+        Click("num5", "factorial");
+        Assert.Equal("120", Display);
+        Assert.Equal("5!", Side);
+
+        Click("clear_all", "num2", "add", "num3", "factorial");
+        Assert.Equal("8", Display);
+    }
+
+    [Fact]
+    public void Factorial_of_a_negative_or_empty_entry_blanks_the_displays()
+    {
+        Click("num5", "negate", "factorial");
+        Assert.Equal("", Display);
+        Assert.Equal("", Side);
+
+        Click("clear_all", "factorial");
+        Assert.Equal("", Display);
+        Assert.Equal("", Side);
+
+        Click("clear_all", "num1", "add", "num2", "eql");
+        Assert.Equal("3", Display);
+    }
 }
