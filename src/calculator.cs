@@ -46,7 +46,7 @@ public class Calculator
             while (a != 1)
             {
                 a -= 1;
-                result *= a;
+                result = checked(result * a);
             }
             return result;
         }

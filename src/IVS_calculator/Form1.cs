@@ -206,7 +206,7 @@ namespace IVS_calculator
                         Button_eql.PerformClick();
                         break;
                     }
-                case Keys.OemMinus:
+                case Keys.Oemcomma:
                     {
                         Button_comma.PerformClick();
                         break;
@@ -309,8 +309,11 @@ namespace IVS_calculator
                 operand2 += ",";
                 Calculator_display.Text = operand2;
             }
-            else if (current_state == States.s_special_function)
+            else if (current_state == States.s_special_function && N_num != "")
             {
+                if (N_num.IndexOf(',') != -1)
+                    return;
+
                 N_num += ",";
                 Calculator_display.Text = N_num;
             }
@@ -827,7 +830,7 @@ namespace IVS_calculator
             try
             {
                 // long.Parse cannot read a decimal operand, so the key is ignored for it.
-                if (operand1.Contains(","))
+                if ((current_state == States.s_operand2 ? operand2 : operand1).Contains(","))
                 {
                     Button_eql.Focus();
                     return;
@@ -869,8 +872,8 @@ namespace IVS_calculator
             catch (SystemException ex) when (ex is FormatException || ex is OverflowException)
             {
                 // Reached when the operand is empty or not whole-number text, such as "NaN" from a
-                // failed evaluation, or when it is negative or too long for a long. The displays
-                // are blanked, but the operand fields keep their text.
+                // failed evaluation, or when it is negative or it or its factorial is too large for a
+                // long. The displays are blanked, but the operand fields keep their text.
                 Calculator_display_side_calculations.Text = "";
                 Calculator_display.Text = "";
             }

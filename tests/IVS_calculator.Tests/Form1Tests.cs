@@ -104,6 +104,9 @@ public class Form1Tests
 
         form.Press(Keys.NumPad9, Keys.Decimal, Keys.D5, Keys.Back, Keys.D7, Keys.Multiply, Keys.D2, Keys.Enter);
         Assert.Equal("19,4", Display);
+
+        form.Press(Keys.D1, Keys.OemMinus, Keys.D2, Keys.Oemcomma, Keys.D5);
+        Assert.Equal("12,5", Display);
     }
 
     [Fact]
@@ -148,7 +151,7 @@ public class Form1Tests
     }
 
     [Fact]
-    public void Factorial_of_a_negative_or_empty_entry_blanks_the_displays()
+    public void Factorial_of_a_negative_empty_or_too_large_entry_blanks_the_displays()
     {
         Click("num5", "negate", "factorial");
         Assert.Equal("", Display);
@@ -157,6 +160,9 @@ public class Form1Tests
         Click("clear_all", "factorial");
         Assert.Equal("", Display);
         Assert.Equal("", Side);
+
+        Click("clear_all", "num2", "num1", "factorial");
+        Assert.Equal("", Display);
 
         Click("clear_all", "num1", "add", "num2", "eql");
         Assert.Equal("3", Display);
