@@ -67,14 +67,14 @@ public class Calculator
             return double.NaN;
         return Math.Pow(baseNum, 1.0 / exp);
     }
-    public double Log(double baseNum, double logVal)
+    public double Log(double number, double logBase)
     {
         
-        if (baseNum < 0)
+        if (number < 0)
             return double.NaN;
 
         // Math.Log takes the logarithm of its first argument in the base given by its second, so
-        // this is the log of baseNum in base logVal.
-        return Math.Log(baseNum, logVal);
+        // this is the log of number in base logBase.
+        return Math.Log(number, logBase);
     }
 }
