@@ -852,9 +852,7 @@ namespace IVS_calculator
                     // right away; the value goes to operand1.
                     long result = calculator.Factorial(long.Parse(operand2));
 
-                    double result_1 = Evaluate_equation(operand1, result.ToString(), operatorSelected);
-
-                    operand1 = result_1.ToString();
+                    operand1 = Evaluate_equation(operand1, result.ToString(), operatorSelected).ToString();
 
                     Calculator_display.Text = operand1;
                     Calculator_display_side_calculations.Text = operand1;
